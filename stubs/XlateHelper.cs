@@ -1,7 +1,7 @@
 // Stand-in for the native translation helper's COM server: one engine, an en-de glossary.
 namespace LVXHELPERLib {
   public class XlateHelper : IXlateHelper {
-    static readonly Dictionary<string, string> Glossary = new() { ["good"] = "gut", ["day"] = "Tag", ["night"] = "Nacht", ["house"] = "Haus" };
+    static readonly Dictionary<string, string> Glossary = new() { ["good"] = "gut", ["day"] = "Tag" };
     string pair = "";
 
     public void SetEnginePair(string bstrPair) => pair = bstrPair;
