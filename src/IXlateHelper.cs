@@ -9,7 +9,7 @@ namespace LVXHELPERLib {
   /// </summary>
   [ComImport]
   [Guid("89D450FC-F187-4CF1-BE09-54C009742749")]
-  [TypeLibType((short)0x1040)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface IXlateHelper {
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1)]
